@@ -235,20 +235,7 @@ namespace SMTPTrackerConfigurator
 						
 						bool check = false;
 						if (lw == this.lwKeywords)
-						{
-							// set prefix for kw
-							// this reads actual text in listviw and decides which symbol should appear in configfile
-							string cont = desc;
-							string pref = "";
-							if (cont.IndexOf("; CS") != -1) 
-								pref += "#";
-							if (cont.IndexOf("Ends")!=-1 ||cont.IndexOf("Substring")!=-1) 
-								pref += "%";
-							pref += id;
-							if (cont.IndexOf("Starts")!=-1 || cont.IndexOf("Substring")!=-1) 
-							  pref += "%";
-							id = pref;
-						}
+							id = KeywordId(desc, id);
 						
 					//check if list file contains certain props.
 						for (int j = 0; j < propsToCheck.Length; j++)
@@ -269,6 +256,32 @@ namespace SMTPTrackerConfigurator
 			} 
 			catch
 			{}
+		}
+
+		private string KeywordId(string cont, string id)
+		{
+			// set prefix for kw
+			// this reads actual text in listviw and decides which symbol should appear in configfile
+			string pref = "";
+			if (cont.IndexOf("; CS") != -1) 
+				pref += "#";
+			if (cont.IndexOf("Ends")!=-1 ||cont.IndexOf("Substring")!=-1) 
+				pref += "%";
+			pref += id;
+			if (cont.IndexOf("Starts")!=-1 || cont.IndexOf("Substring")!=-1) 
+			  pref += "%";
+			return pref;
+		}
+
+		private string[] ListViewToStringAr(System.Windows.Forms.ListView lw)
+		{
+			// ids of the checked entries, in list order, as the config file holds them
+
+			ArrayList ids = new ArrayList();
+			foreach (System.Windows.Forms.ListViewItem lvi in lw.Items)
+				if (lvi.Checked)
+					ids.Add(lw == this.lwKeywords ? KeywordId(lvi.Text, lvi.SubItems[1].Text) : lvi.SubItems[1].Text);
+			return (string[])ids.ToArray(typeof(string));
 		}
 
 		private void ListViewSave(System.Windows.Forms.ListView lw, string fileName)
