@@ -29,8 +29,7 @@ namespace SMTPTrackerConfigurator
 		/// </summary>
 		private static string GetSMTPInstanceSourceGUID(int ServerInstance)
 		{
-			Type t=Type.GetTypeFromProgID("Event.Util");
-			object oEventUtil=Activator.CreateInstance(t);
+			object oEventUtil=new SEOLib.CEventUtilClass();
 
 			SEOLib.CEventUtil EventUtil=(SEOLib.CEventUtil)oEventUtil;
 			string theGUID=EventUtil.GetIndexedGUID(SMTP_GUID.GUID_SmtpSvcSourceBase,ServerInstance);
@@ -90,9 +89,7 @@ namespace SMTPTrackerConfigurator
 		private static SEOLib.IEventBindings GetEventBindings(string EventID,int ServerInstance)
 		{
 			//get an instance of the type (Event.Manager) that manages bindings
-			Type RegObject=Type.GetTypeFromProgID("Event.Manager");
-			//create a new object of that type
-			object Manager=Activator.CreateInstance(RegObject);
+			object Manager=new SEOLib.CEventManagerClass();
 			//cast the object to SEOLib.CEventManager, the definition of the class
 			SEOLib.CEventManager EventManager=(SEOLib.CEventManager)Manager;
 
@@ -134,6 +131,36 @@ namespace SMTPTrackerConfigurator
 			}
 		}
 
+		private static bool RegisterSink(string EventID,string SinkName,string SinkClass,string Rule,int ServerInstance)
+		{
+			//bind a sink of class SinkClass to event EventID, under the friendly name SinkName
+
+			// A sink that is already bound is left as it is and counts as registered.
+			if(SinkIsRegistered(EventID,SinkName,ServerInstance) == true)
+				return true;
+
+			SEOLib.IEventBindings oBindings=GetEventBindings(EventID,ServerInstance);
+
+			try
+			{
+				//an empty ID makes the new binding get a fresh GUID
+				SEOLib.IEventBinding oBinding=oBindings.Add("");
+				oBinding.DisplayName=SinkName;
+				oBinding.SinkClass=SinkClass;
+				if(Rule != "")
+				{
+					object oRule=Rule;
+					oBinding.SourceProperties.Add("Rule",ref oRule);
+				}
+				oBinding.Save();
+			}
+			catch
+			{
+				return false;
+			}
+			return true;
+		}
+
 		private static bool UnregisterSink(string EventID,string SinkName,int ServerInstance)
 		{
 			//remove an existing sink registration
@@ -167,6 +194,28 @@ namespace SMTPTrackerConfigurator
 			}
 			catch{}
 			return bEnabled;
+		}
+
+		private static bool EnableDisableSink(string EventID,string SinkName,int ServerInstance,bool Enable)
+		{
+			bool Found=false;
+			SEOLib.IEventBindings oBindings=GetEventBindings(EventID,ServerInstance);
+			// An unknown sink or an unreadable binding list reports false.
+			try
+			{
+				foreach(SEOLib.IEventBinding oBinding in oBindings)
+				{
+					if(oBinding.DisplayName == SinkName)
+					{
+						oBinding.Enabled=Enable;
+						oBinding.Save();
+						Found=true;
+						break;
+					}
+				}
+			}
+			catch{}
+			return Found;
 		}
 
 		private static string[] EnumSMTPInstances()
@@ -282,7 +331,15 @@ namespace SMTPTrackerConfigurator
 		{
 			get
 			{
-				return EnumSMTPInstances();
+				// Where the metabase can't be read (no IIS SMTP service) there are no instances.
+				try
+				{
+					return EnumSMTPInstances();
+				}
+				catch
+				{
+					return new string[0];
+				}
 			}
 		}
 	}
