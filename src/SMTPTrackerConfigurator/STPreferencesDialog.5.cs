@@ -270,7 +270,7 @@ namespace SMTPTrackerConfigurator
 		{
 			// \cfN picks the Nth colour table entry, and the leading ";" leaves entry 0 as the
 			// default. So cf1 is black, cf2 red, cf3 blue, cf4 green, cf5 orange and cf6 purple.
-			string	rtf			=	@"{\rtf1\ansi{\fonttbl{}}{\colortbl;\red0\green0\blue0;\red255\green0\blue0;\red0\green64\blue180;\red0\green180\blue0;\red220\green120\blue0;\red180\green0\blue180;}\viewkind4\uc1\pard\cf1\fs17 ";
+			string	rtf			=	@"{\rtf1\ansi{\fonttbl{\f0 Courier New;}}{\colortbl;\red0\green0\blue0;\red255\green0\blue0;\red0\green64\blue180;\red0\green180\blue0;\red220\green120\blue0;\red180\green0\blue180;}\viewkind4\uc1\pard\cf1\fs17 ";
 			string	rtf_end			=	@"}";
 
 			for (int i = 0; i < lines.Length; i++)
