@@ -6,13 +6,14 @@ namespace SMTPTrackerConfigurator
 	using System.Windows.Forms;
 
 	/// <summary>
-	/// Dialog for adding or editing a DNS list service (a description and the service's address).
+	/// Dialog for adding or editing a DNS list service (a description and the service's address);
+	/// IPAdd and MailAdd are the same dialog for the other lists.
 	/// OK is true only when the user closed it with the OK button.
 	/// </summary>
 	public class DNSBLServiceAdd : System.Windows.Forms.Form
 	{
 		private System.Windows.Forms.Label label1;
-		private System.Windows.Forms.Label label2;
+		protected System.Windows.Forms.Label label2;
 		private System.Windows.Forms.TextBox tbDescription;
 		private System.Windows.Forms.TextBox tbAddress;
 		private System.Windows.Forms.Button bOK;
