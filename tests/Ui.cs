@@ -54,6 +54,20 @@ namespace SMTPTrackerConfigurator.Tests
 			dialogs[typeof(T)] = f => fill((T)f);
 		}
 
+		/// <summary>
+		/// The next file dialog (Mono shows OpenFileDialog and SaveFileDialog as a
+		/// CommonDialog+DialogForm) gets path as its file name and its Open/Save button clicked.
+		/// </summary>
+		public static void OnFileDialog(string path)
+		{
+			dialogs[typeof(CommonDialog).GetNestedType("DialogForm", BindingFlags.NonPublic)] = f =>
+			{
+				FileDialog owner = Field<FileDialog>(f, "owner");
+				Field<ComboBox>(owner, "fileNameComboBox").Text = path;
+				Field<Button>(owner, "openSaveButton").PerformClick();
+			};
+		}
+
 		/// <summary>Opens the window as Main does (Load included) with message boxes answered.</summary>
 		public static STPreferencesDialog Open()
 		{
@@ -92,7 +106,10 @@ namespace SMTPTrackerConfigurator.Tests
 
 		public static object Field(object target, string name)
 		{
-			return target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
+			Type type = target.GetType();
+			while (type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance) == null)
+				type = type.BaseType;
+			return type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
 		}
 
 		public static T Field<T>(object target, string name)
