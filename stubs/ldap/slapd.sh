@@ -23,7 +23,7 @@ start)
 	slapadd -q -f "$dir/slapd.conf" -l "$here/directory.ldif"
 	slapd -f "$dir/slapd.conf" -h "ldap://127.0.0.1:$port/"
 	for i in $(seq 50); do
-		if ldapsearch -x -H "ldap://127.0.0.1:$port/" -b dc=example,dc=com -s base >/dev/null 2>&1; then
+		if ldapsearch -x -H "ldap://127.0.0.1:$port/" -D cn=admin,dc=example,dc=com -w secret -b dc=example,dc=com -s base >/dev/null 2>&1; then
 			echo "LDAP stand-in running on ldap://127.0.0.1:$port/ (folder $dir)"
 			exit 0
 		fi
