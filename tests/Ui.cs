@@ -68,6 +68,20 @@ namespace SMTPTrackerConfigurator.Tests
 			};
 		}
 
+		/// <summary>
+		/// The next folder dialog (under Mono a CommonDialog+DialogForm too) hands started the folder
+		/// it opens at, then gets its OK button clicked.
+		/// </summary>
+		public static void OnFolderDialog(Action<string> started)
+		{
+			dialogs[typeof(CommonDialog).GetNestedType("DialogForm", BindingFlags.NonPublic)] = f =>
+			{
+				FolderBrowserDialog owner = Field<FolderBrowserDialog>(f, "owner");
+				started(owner.SelectedPath);
+				Field<Button>(owner, "okButton").PerformClick();
+			};
+		}
+
 		/// <summary>Opens the window as Main does (Load included) with message boxes answered.</summary>
 		public static STPreferencesDialog Open()
 		{

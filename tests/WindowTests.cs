@@ -141,6 +141,34 @@ namespace SMTPTrackerConfigurator.Tests
 		}
 
 		[Fact]
+		public void BrowseStartsFromTheBoxOrTheSavedFolderAndPutsTheChosenFolderInTheBox()
+		{
+			Ui.Run(() =>
+			{
+				string saved = TrackerConfig.AppDir, typed = Path.Combine(TrackerConfig.AppDir, "Cnf"), started = null;
+				STPreferencesDialog d = Ui.Open();
+				TreeView tree = Ui.Field<TreeView>(d, "treeMenu");
+				tree.SelectedNode = tree.Nodes[0].Nodes[0].Nodes[0];
+				TextBox box = Ui.Field<TextBox>(d, "tbWatchedDir");
+				box.Text = saved;
+				Ui.Click(d, "bApply");
+
+				box.Text = "";
+				Ui.OnFolderDialog(path => started = path);
+				Ui.Click(d, "bContentSaveDirBrowse");
+				Assert.Equal(saved, started);
+				Assert.Equal(saved, box.Text);
+
+				box.Text = typed;
+				Ui.OnFolderDialog(path => started = path);
+				Ui.Click(d, "bContentSaveDirBrowse");
+				Assert.Equal(typed, started);
+				Assert.Equal(typed, box.Text);
+				d.Close();
+			});
+		}
+
+		[Fact]
 		public void ComboBoxListsTheStepsAndSelectsOnlyAListedValue()
 		{
 			Ui.Run(() =>
