@@ -24,6 +24,8 @@ namespace SMTPTrackerConfigurator.Tests
 		/// <summary>The button pressed on a Yes/No question.</summary>
 		public static string Answer = "No";
 		static readonly Dictionary<Type, Action<Form>> dialogs = new Dictionary<Type, Action<Form>>();
+		/// <summary>The form Mono shows the file and folder dialogs in.</summary>
+		static readonly Type DialogForm = typeof(CommonDialog).GetNestedType("DialogForm", BindingFlags.NonPublic);
 
 		/// <summary>
 		/// Runs body on an STA thread and rethrows what it throws; the settings and list files in
@@ -60,7 +62,7 @@ namespace SMTPTrackerConfigurator.Tests
 		/// </summary>
 		public static void OnFileDialog(string path)
 		{
-			dialogs[typeof(CommonDialog).GetNestedType("DialogForm", BindingFlags.NonPublic)] = f =>
+			dialogs[DialogForm] = f =>
 			{
 				FileDialog owner = Field<FileDialog>(f, "owner");
 				Field<ComboBox>(owner, "fileNameComboBox").Text = path;
@@ -74,7 +76,7 @@ namespace SMTPTrackerConfigurator.Tests
 		/// </summary>
 		public static void OnFolderDialog(Action<string> started)
 		{
-			dialogs[typeof(CommonDialog).GetNestedType("DialogForm", BindingFlags.NonPublic)] = f =>
+			dialogs[DialogForm] = f =>
 			{
 				FolderBrowserDialog owner = Field<FolderBrowserDialog>(f, "owner");
 				started(owner.SelectedPath);
