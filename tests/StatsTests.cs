@@ -77,17 +77,25 @@ namespace SMTPTrackerConfigurator.Tests
 		}
 
 		[Fact]
-		public void TickingStatsWithNoServerShowsNotRunningOnBothStages()
+		public void TickingStatsWithNoServerShowsNotRunningOnBothStagesAndTheLogButtonsStillWork()
 		{
 			Ui.Run(() =>
 			{
 				// Nothing listens on this port.
 				UseStatsService("18096", "1000");
 				STPreferencesDialog d = Ui.Open();
+				// Stats off: Reset Log and FullWindow don't fail, and the view toggles.
+				Ui.Click(d, "bResetLog");
+				Ui.Click(d, "bStatLogFW");
+				Assert.Equal("CloseWindow", Ui.Field<Button>(d, "bStatLogFW").Text);
 				Ui.Field<CheckBox>(d, "chbStats").Checked = true;
 				Assert.Equal("BeforeArrival - Stats service not loaded yet./Server not running?", Ui.Field<GroupBox>(d, "gbOnC").Text);
 				Assert.Equal("OnArrival - Stats service not loaded yet./Server not running?", Ui.Field<GroupBox>(d, "gbOnT").Text);
 				Assert.False(Ui.Field<System.Timers.Timer>(d, "statTimer").Enabled);
+				// Server unreachable: the same.
+				Ui.Click(d, "bStatLogFW");
+				Assert.Equal("FullWindow", Ui.Field<Button>(d, "bStatLogFW").Text);
+				Ui.Click(d, "bResetLog");
 				d.Close();
 			});
 		}

@@ -365,8 +365,8 @@ namespace SMTPTrackerConfigurator
 		{
 			statFWOpened = !statFWOpened;
 			// Forcing the flag makes the view that just became visible receive the full log on the
-			// next tick.
-			statServer.SetScreenLogUpdated(true);
+			// next tick. With stats off or the server unreachable the view still toggles.
+			try { statServer.SetScreenLogUpdated(true); } catch {}
 			if (statFWOpened) 
 			{	bStatLogFW.Text = "CloseWindow";
 				screenLogWindow.Show();
@@ -382,7 +382,7 @@ namespace SMTPTrackerConfigurator
 		/// </summary>
 		private void screenLogWindow_Closed(object sender, System.EventArgs e)
 		{
-			statServer.SetScreenLogUpdated(true);
+			try { statServer.SetScreenLogUpdated(true); } catch {}
 			// A closed form cannot be shown again, so a new instance is created and the handler
 			// re-attached. Otherwise later Closed events would not reset the state.
 			screenLogWindow = new ScreenLog();
@@ -402,7 +402,7 @@ namespace SMTPTrackerConfigurator
 		///  Resets the screenlog window, clearing all its content
 		/// </summary>
 		private void bResetLog_Click(object sender, System.EventArgs e)
-		{ statServer.ResetScreenLog(); }
+		{ try { statServer.ResetScreenLog(); } catch {} }
 
 		/// <summary>
 		///  If user drags the SPAM Level slider (change state notification)
