@@ -209,11 +209,11 @@ namespace SMTPTrackerConfigurator
 					System.Runtime.Remoting.Channels.ChannelServices.RegisterChannel(channel);
 				}
 
-				// The proxy gets the logged-on user's default credentials, and only when proxy
-				// authentication is configured.
+				// The system's proxy gets the logged-on user's default credentials, and only when
+				// proxy authentication is configured.
 				if (SMTPTracker.TrackerConfig.StatsProxyAuth)
 				{
-					System.Net.WebProxy localWebProxy = new System.Net.WebProxy(); 
+					System.Net.IWebProxy localWebProxy = System.Net.WebRequest.GetSystemWebProxy(); 
 					localWebProxy.Credentials = System.Net.CredentialCache.DefaultCredentials; 
 					SetChannelProxy(channel,localWebProxy);
 				}
