@@ -291,9 +291,9 @@ namespace SMTPTrackerConfigurator
 					default: rtf += @"\cf1 "; break;
 				}
 
-				// The line goes in unescaped and keeps its "|n" suffix, so a backslash or brace in
-				// it is read as RTF syntax.
-				rtf += lines[i] + @"\par ";
+				// The line keeps its "|n" suffix; a backslash or brace in it is escaped, so it shows
+				// as text and not as RTF syntax.
+				rtf += lines[i].Replace(@"\", @"\\").Replace("{", @"\{").Replace("}", @"\}") + @"\par ";
 			}
 
 			rtf += rtf_end;
