@@ -720,15 +720,17 @@ namespace SMTPTrackerConfigurator
 				{
 					throw new Exception("Config error");
 				}
-				System.Data.SqlClient.SqlConnection conn = new System.Data.SqlClient.SqlConnection(SMTPTracker.TrackerConfig.SqlConnectStr);
-				System.Data.SqlClient.SqlCommand comm = new System.Data.SqlClient.SqlCommand();
-				comm.Connection = conn;
-				comm.CommandText = "select count(*) from slog";
-				comm.Connection.Open();
-				int sc = (int)comm.ExecuteScalar();
-				comm.CommandText = "select count(*) from mlog";
-				int mc = (int)comm.ExecuteScalar();
-				comm.Connection.Close();
+				using (System.Data.SqlClient.SqlConnection conn = new System.Data.SqlClient.SqlConnection(SMTPTracker.TrackerConfig.SqlConnectStr))
+				{
+					System.Data.SqlClient.SqlCommand comm = new System.Data.SqlClient.SqlCommand();
+					comm.Connection = conn;
+					comm.CommandText = "select count(*) from slog";
+					comm.Connection.Open();
+					int sc = (int)comm.ExecuteScalar();
+					comm.CommandText = "select count(*) from mlog";
+					int mc = (int)comm.ExecuteScalar();
+					comm.Connection.Close();
+				}
 				this.Cursor = System.Windows.Forms.Cursors.Default;
 				MessageBox.Show("Connection tested - OK.\nMLOG and SLOG tables exist on " + SMTPTracker.TrackerConfig.SqlServer + ".");
 			} 
