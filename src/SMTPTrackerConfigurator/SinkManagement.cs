@@ -222,39 +222,41 @@ namespace SMTPTrackerConfigurator
 		{
 			ArrayList instances=new ArrayList();
 
-			DirectoryEntry root=new DirectoryEntry("IIS://localhost/smtpsvc");
-
-			IEnumerator children=root.Children.GetEnumerator();
-
-			while (children.MoveNext())
+			using (DirectoryEntry root=new DirectoryEntry("IIS://localhost/smtpsvc"))
 			{
-				DirectoryEntry de=(DirectoryEntry)children.Current;
+				IEnumerator children=root.Children.GetEnumerator();
 
-				string InstanceID=de.Path.ToUpper().Replace("IIS://LOCALHOST/SMTPSVC/","");
-
-				//no clean way in .Net to identify an smtp virtual server in the IIS tree so forgive the unclean way
-				//of discriminating instance names from service names by evaluating an exception
-				bool IsAnInstance=false;
-
-				try
+				while (children.MoveNext())
 				{
-					// Only numerically named children are virtual servers; other entries fail to
-					// parse and are skipped.
-					int testnumber=int.Parse(InstanceID);
-					IsAnInstance=true;
-				}
-				catch{};
+					DirectoryEntry de=(DirectoryEntry)children.Current;
 
-				if(IsAnInstance == true)
-				{
+					string InstanceID=de.Path.ToUpper().Replace("IIS://LOCALHOST/SMTPSVC/","");
+
+					//no clean way in .Net to identify an smtp virtual server in the IIS tree so forgive the unclean way
+					//of discriminating instance names from service names by evaluating an exception
+					bool IsAnInstance=false;
+
 					try
 					{
-						// Each entry is "instance - comment"; an instance without a ServerComment
-						// value is left out of the list.
-						foreach (object comment in de.Properties["ServerComment"])
-							instances.Add(InstanceID + " - " + comment.ToString());
+						// Only numerically named children are virtual servers; other entries fail to
+						// parse and are skipped.
+						int testnumber=int.Parse(InstanceID);
+						IsAnInstance=true;
 					}
 					catch{};
+
+					if(IsAnInstance == true)
+					{
+						try
+						{
+							// Each entry is "instance - comment"; an instance without a ServerComment
+							// value is left out of the list.
+							foreach (object comment in de.Properties["ServerComment"])
+								instances.Add(InstanceID + " - " + comment.ToString());
+						}
+						catch{};
+					}
+					de.Dispose();
 				}
 			}
 			return (string[])instances.ToArray(typeof(string));
