@@ -163,19 +163,19 @@ namespace SMTPTrackerConfigurator
 		private void rbSCLExchangeNative_CheckedChanged(object sender, System.EventArgs e)
 		{
 			InitFStatusLabel(new CheckBox[]{chbSCL, chbEnableAntiSpam});
-			SCLEDGB();
+			EnableDisableSCLGroups();
 		}
 
 		private void rbSCLNonExFront_CheckedChanged(object sender, System.EventArgs e)
 		{
 			InitFStatusLabel(new CheckBox[]{chbSCL, chbEnableAntiSpam});
-			SCLEDGB();
+			EnableDisableSCLGroups();
 		}
 
 		private void rbSCLExBack_CheckedChanged(object sender, System.EventArgs e)
 		{
 			InitFStatusLabel(new CheckBox[]{chbSCL, chbEnableAntiSpam});
-			SCLEDGB();
+			EnableDisableSCLGroups();
 		}
 
 		private void chbLogSpam_CheckedChanged(object sender, System.EventArgs e)
@@ -640,7 +640,7 @@ namespace SMTPTrackerConfigurator
 			ListViewMoveUp(this.lwIPBL);
 		}
 
-		private void bTrackedAdd_Click(object sender, System.EventArgs e)
+		private void bContentSaveDirBrowse_Click(object sender, System.EventArgs e)
 		{
 			if (!System.IO.Directory.Exists(this.tbWatchedDir.Text))
 				this.folderBrowserDialog1.SelectedPath = SMTPTracker.TrackerConfig.WatchedDir;
@@ -666,7 +666,7 @@ namespace SMTPTrackerConfigurator
 			ListViewKWModify(this.lwKeywords);
 		}
 
-		private void chbEnableContentChecker_CheckedChanged_1(object sender, System.EventArgs e)
+		private void chbEnableContentChecker_CheckedChanged(object sender, System.EventArgs e)
 		{
 			InitFStatusLabel(new CheckBox[]{chbEnableContentChecker});
 		}

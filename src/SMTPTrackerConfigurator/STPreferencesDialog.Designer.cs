@@ -381,7 +381,7 @@ namespace SMTPTrackerConfigurator
             this.bContentSaveDirBrowse.Size = new System.Drawing.Size(56, 23);
             this.bContentSaveDirBrowse.TabIndex = 3;
             this.bContentSaveDirBrowse.Text = "Browse";
-            this.bContentSaveDirBrowse.Click += new System.EventHandler(this.bTrackedAdd_Click);
+            this.bContentSaveDirBrowse.Click += new System.EventHandler(this.bContentSaveDirBrowse_Click);
             // 
             // tbWatchedDir
             // 
@@ -1808,7 +1808,7 @@ namespace SMTPTrackerConfigurator
             this.chbEnableContentChecker.Size = new System.Drawing.Size(152, 24);
             this.chbEnableContentChecker.TabIndex = 10;
             this.chbEnableContentChecker.Text = "Enable Content Checker";
-            this.chbEnableContentChecker.CheckedChanged += new System.EventHandler(this.chbEnableContentChecker_CheckedChanged_1);
+            this.chbEnableContentChecker.CheckedChanged += new System.EventHandler(this.chbEnableContentChecker_CheckedChanged);
             // 
             // gbCCOptions
             // 

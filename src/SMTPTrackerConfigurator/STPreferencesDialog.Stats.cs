@@ -126,9 +126,8 @@ namespace SMTPTrackerConfigurator
 		{	ListViewIPModify(lwCFIPExclusions); }
 
 		/// <summary>
-		///  CheckBox status of the list of AD-DNS servers is modified("check box status")
+		///  CheckBox status of the DNS whitelist feature is modified ("check box status")
 		/// </summary>
-		/// <remarks>The list of DNS servers is enabled or disabled depending on the status of the resolve flag of the AD</remarks>
 		private void chbDNSWL_CheckedChanged(object sender, System.EventArgs e)
 		{
 			InitFStatusLabel(new CheckBox[]{chbDNSWL});
@@ -136,15 +135,14 @@ namespace SMTPTrackerConfigurator
 			lwDNSWL.Select();
 		}
 
-		#region Channel Database Management
+		#region SCL Routing
 
 		/// <summary>
-		///  CheckBox status of the Returning or Exchange Journaling have been modified 
-		///  ("check box status")
+		///  Enables the SCL group boxes that fit the chosen SCL routing mode
 		/// </summary>
-		/// <remarks>The list of SCL resolving options or use with database are 
+		/// <remarks>The SCL header resolving options or the filters to use SCL with are 
 		///                         enabled or disabled depending on the status of the radio buttons</remarks>
-		private void SCLEDGB()
+		private void EnableDisableSCLGroups()
 		{
 			// Exactly one of the two groups is enabled at any time.
 			if (rbSCLExBack.Checked)
