@@ -3,7 +3,7 @@ using System.Collections;
 using System.DirectoryServices;
 using SMTPTrackerConfigurator;
 
-// SinkMgmt:
+// SinkManagement:
 //
 // This class provides static sink management functions for registering/unregistering
 // the SMTP service event sinks.
@@ -29,12 +29,8 @@ namespace SMTPTrackerConfigurator
 		/// </summary>
 		private static string GetSMTPInstanceSourceGUID(int ServerInstance)
 		{
-			object oEventUtil=new SEOLib.CEventUtilClass();
-
-			SEOLib.CEventUtil EventUtil=(SEOLib.CEventUtil)oEventUtil;
-			string theGUID=EventUtil.GetIndexedGUID(SMTP_GUID.GUID_SmtpSvcSourceBase,ServerInstance);
-
-			return theGUID;
+			SEOLib.CEventUtil EventUtil=new SEOLib.CEventUtilClass();
+			return EventUtil.GetIndexedGUID(SMTP_GUID.GUID_SmtpSvcSourceBase,ServerInstance);
 		}
 
 		private static bool SinkIsRegistered(string EventID,string SinkName,int ServerInstance)
@@ -89,9 +85,7 @@ namespace SMTPTrackerConfigurator
 		private static SEOLib.IEventBindings GetEventBindings(string EventID,int ServerInstance)
 		{
 			//get an instance of the type (Event.Manager) that manages bindings
-			object Manager=new SEOLib.CEventManagerClass();
-			//cast the object to SEOLib.CEventManager, the definition of the class
-			SEOLib.CEventManager EventManager=(SEOLib.CEventManager)Manager;
+			SEOLib.CEventManager EventManager=new SEOLib.CEventManagerClass();
 
 			// The instance GUID is compared case-insensitively below, because the two sides may
 			// differ in case.
@@ -120,8 +114,7 @@ namespace SMTPTrackerConfigurator
 
 			try
 			{
-				SEOLib.IEventBindings bindings=oBindingManager.Bindings[EventID];
-				return bindings;
+				return oBindingManager.Bindings[EventID];
 			}
 			catch
 			{
@@ -240,7 +233,7 @@ namespace SMTPTrackerConfigurator
 					{
 						// Only numerically named children are virtual servers; other entries fail to
 						// parse and are skipped.
-						int testnumber=int.Parse(InstanceID);
+						int.Parse(InstanceID);
 						IsAnInstance=true;
 					}
 					catch{};
