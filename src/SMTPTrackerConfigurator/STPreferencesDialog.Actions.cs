@@ -78,34 +78,34 @@ namespace SMTPTrackerConfigurator
 			tc.SetStringProperty("SpamAssassinCustHeader3L", this.cbSAC3.SelectedItem.ToString());
 			tc.SetStringProperty("SpamAssassinCustHeader4L", this.cbSAC4.SelectedItem.ToString());
 			
-			int sclRouterType = 0;
+			SMTPTracker.TrackerConfig.SCLRouterTypes sclRouterType = SMTPTracker.TrackerConfig.SCLRouterTypes.Exchange;
 			if (this.rbSCLExBack.Checked) 
-				sclRouterType = 2;
+				sclRouterType = SMTPTracker.TrackerConfig.SCLRouterTypes.InternetExchangeBack;
 
 			if (this.rbSCLNonExFront.Checked)
-				sclRouterType = 1;
+				sclRouterType = SMTPTracker.TrackerConfig.SCLRouterTypes.InternetNonExchangeFront;
 
-			tc.SetStringProperty("SPAMSCLRouterType", sclRouterType.ToString());
+			tc.SetStringProperty("SPAMSCLRouterType", sclRouterType.ToString("D"));
 
-			int sclUseType = 0;
+			SMTPTracker.TrackerConfig.SCLUses sclUseType = SMTPTracker.TrackerConfig.SCLUses.ContentAndConnectFilter;
 			if (this.rbSCLUseConnect.Checked)
-				sclUseType = 1;
+				sclUseType = SMTPTracker.TrackerConfig.SCLUses.ConnectFilterOnly;
 			if (this.rbSCLUseContent.Checked)
-				sclUseType = 2;
+				sclUseType = SMTPTracker.TrackerConfig.SCLUses.ContentFilterOnly;
 			
-			tc.SetStringProperty("SPAMSCLUseWith", sclUseType.ToString());
+			tc.SetStringProperty("SPAMSCLUseWith", sclUseType.ToString("D"));
 
-			int sclCheckType = 0;
+			SMTPTracker.TrackerConfig.SCLResolveHeadersTypes sclCheckType = SMTPTracker.TrackerConfig.SCLResolveHeadersTypes.SmartHeaders;
 
 			if (this.rbSCLSpA.Checked)
-				sclCheckType = 1;
+				sclCheckType = SMTPTracker.TrackerConfig.SCLResolveHeadersTypes.SpamassassinHeaders;
 
-			tc.SetStringProperty("SCLResolveHeaders", sclCheckType.ToString());
+			tc.SetStringProperty("SCLResolveHeaders", sclCheckType.ToString("D"));
 
-			int sar = 0;
+			SMTPTracker.TrackerConfig.SpamAssassinModes spamAssassinMode = SMTPTracker.TrackerConfig.SpamAssassinModes.BasedOnLevel;
 			if (rbSAStamp.Checked)
-				sar = 1;
-			tc.SetStringProperty("SpamAssassinMode", sar.ToString());
+				spamAssassinMode = SMTPTracker.TrackerConfig.SpamAssassinModes.BasedOnStamp;
+			tc.SetStringProperty("SpamAssassinMode", spamAssassinMode.ToString("D"));
 
 			this.tbSAL.Text = SMTPTracker.TrackerConfig.SpamAssassinHeaderL;
 			this.tbSAS.Text = SMTPTracker.TrackerConfig.SpamAssassinHeaderS;
